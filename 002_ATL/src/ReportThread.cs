@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+using static Module1;
+using win = global::Module1;
+
+
+public class ReportThread
+	{
+}
