@@ -20,7 +20,7 @@ public class LicenseThread
     {
         // g_AppFormView is read fresh on each tick rather than captured, so a later reassignment
         // of that field is seen by the next call.
-        Module1.fhk(Module1.g_AppFormView);
+        Module1.GetLicense(Module1.g_AppFormView);
     }
 
 }

@@ -11,12 +11,12 @@ public class NDIFindThread
 
 }
 
-public class AirSendThread
+public partial class AirSendThread
 {
 
 }
 
-public class AirRecvThread
+public partial class AirRecvThread
 {
 
 }

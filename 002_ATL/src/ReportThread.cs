@@ -3,6 +3,6 @@ using static Module1;
 using win = global::Module1;
 
 
-public class ReportThread
+public partial class ReportThread
 	{
 }

@@ -2,12 +2,12 @@ using Renci.SshNet;
 using System.Net.Sockets;
 using System.Windows.Forms;
 
-public class SportzcastThread
+public partial class SportzcastThread
 {
 
 }
 
-public class STWThread
+public partial class STWThread
 {
 
 }
