@@ -13,6 +13,21 @@ public static class Module1
     public static Form g_AppFormView;
 
     /// <summary>
+    /// Opens the form view and runs the licence check at once, then once a minute, from the
+    /// moment the view's handle exists until the view ends.
+    /// </summary>
+    [STAThread]
+    public static void Main()
+    {
+        g_AppFormView = new Form();
+        using (var licenseTimer = new System.Threading.Timer(LicenseThread.TimerProc))
+        {
+            g_AppFormView.HandleCreated += (sender, e) => licenseTimer.Change(0, 60000);
+            Application.Run(g_AppFormView);
+        }
+    }
+
+    /// <summary>
     /// The licence check: when the licence key does not answer, the view is closed on its own
     /// thread, which ends the program.
     /// </summary>
