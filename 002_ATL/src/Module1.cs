@@ -42,7 +42,7 @@ public static class Module1
     /// <summary>
     /// Releases the native memory that the block's one pointer holds, and clears the block.
     /// </summary>
-    internal static unsafe void gmj(ATL.NativeStateBlock* state)
+    internal static unsafe void FreeStateBlock(ATL.NativeStateBlock* state)
     {
         IntPtr* block = (IntPtr*)state;
         Marshal.FreeHGlobal(*block);

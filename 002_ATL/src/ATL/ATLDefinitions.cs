@@ -23,7 +23,7 @@ namespace ATL
         {
             // The pointer is handed on unchanged. Its lifetime and any pinning stay the caller's
             // responsibility for the whole call.
-            Module1.gmj(state);
+            Module1.FreeStateBlock(state);
         }
     }
 }
