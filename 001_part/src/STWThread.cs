@@ -1,6 +1,6 @@
 /// <summary>
 /// Declares no members, so it holds no state of its own.
 /// </summary>
-public partial class STWThread
+public class STWThread
 {
 }

@@ -10,13 +10,3 @@ public class NDIFindThread
    public static Boolean NFRun = false;
 
 }
-
-public partial class AirSendThread
-{
-
-}
-
-public partial class AirRecvThread
-{
-
-}

@@ -2,7 +2,9 @@ using System.Windows.Forms;
 using static Module1;
 using win = global::Module1;
 
-
-public partial class ReportThread
-	{
+/// <summary>
+/// Declares no members, so it holds no state of its own.
+/// </summary>
+public class ReportThread
+{
 }

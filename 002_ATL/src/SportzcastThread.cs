@@ -2,12 +2,9 @@ using Renci.SshNet;
 using System.Net.Sockets;
 using System.Windows.Forms;
 
-public partial class SportzcastThread
+/// <summary>
+/// Declares no members, so it holds no state of its own.
+/// </summary>
+public class SportzcastThread
 {
-
-}
-
-public partial class STWThread
-{
-
 }

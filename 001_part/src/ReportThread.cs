@@ -1,6 +1,0 @@
-/// <summary>
-/// Declares no members, so it holds no state of its own.
-/// </summary>
-public partial class ReportThread
-{
-}
