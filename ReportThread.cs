@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using static Module1;
-using win = global::Module1;
 
 /// <summary>
 /// Declares no members, so it holds no state of its own.
